@@ -1,0 +1,6 @@
+using Volo.Abp.Modularity;
+namespace gardenor.lims.adminpanel;
+
+public class adminpanelApplicationContractsModule : AbpModule
+{
+}

@@ -1,0 +1,6 @@
+namespace gardenor.lims.adminpanel;
+
+public class adminpanelRemoteServiceConsts
+{
+    public const string RemoteServiceName = "adminpanel";
+}

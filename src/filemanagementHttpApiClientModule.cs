@@ -1,0 +1,6 @@
+using Volo.Abp.Modularity;
+namespace gardenor.lims.filemanagement;
+
+public class filemanagementHttpApiClientModule : AbpModule
+{
+}

@@ -1,0 +1,6 @@
+using Volo.Abp.Modularity;
+namespace gardenor.lims.shared;
+
+public class sharedHttpApiClientModule : AbpModule
+{
+}
